@@ -1,0 +1,36 @@
+    namespace WindowsApplication1.My {
+        [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "8.0.0.0")]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        internal class MyApplication : global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase {
+            [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "8.0.0.0")]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+            [global::System.Diagnostics.DebuggerHidden()]
+            [global::System.STAThread()]
+            internal static void Main(string[] Args) {
+                try {
+                    global::System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase.UseCompatibleTextRendering);
+                }
+                finally {
+                }
+                global::WindowsApplication1.My.MyProject.Application.Run(Args);
+            }
+
+            [global::System.Diagnostics.DebuggerStepThrough()]
+            public MyApplication() : 
+                    base(global::Microsoft.VisualBasic.ApplicationServices.AuthenticationMode.Windows) {
+                this.IsSingleInstance = false;
+                this.EnableVisualStyles = true;
+                this.SaveMySettingsOnExit = true;
+                this.ShutdownStyle =  global::Microsoft.VisualBasic.ApplicationServices.ShutdownMode.AfterMainFormCloses;
+            }
+            
+            [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "8.0.0.0")]
+            [global::System.Diagnostics.DebuggerStepThrough()]
+            protected override void OnCreateMainForm() {
+                this.MainForm = global::WindowsApplication1.My.MyProject.Forms.Form1;
+            }
+        }
+    }
