@@ -50,29 +50,29 @@
             private WebBrowser _web1;
             [field: AccessedThroughProperty("btnBack")]
             private Button _btnBack;
-            [field: AccessedThroughProperty("btn2")]
-            private Button _btn2;
-            [field: AccessedThroughProperty("btn3")]
-            private Button _btn3;
-            [field: AccessedThroughProperty("btn4")]
-            private Button _btn4;
-            [field: AccessedThroughProperty("Button1")]
-            private Button _Button1;
-            [field: AccessedThroughProperty("Button2")]
-            private Button _Button2;
-            [field: AccessedThroughProperty("txt2")]
-            private ComboBox _txt2;
+            [field: AccessedThroughProperty("btnForward")]
+            private Button _btnForward;
+            [field: AccessedThroughProperty("btnStop")]
+            private Button _btnStop;
+            [field: AccessedThroughProperty("btnRefresh")]
+            private Button _btnRefresh;
+            [field: AccessedThroughProperty("btnHome")]
+            private Button _btnHome;
+            [field: AccessedThroughProperty("btnGo")]
+            private Button _btnGo;
+            [field: AccessedThroughProperty("cboAddress")]
+            private ComboBox _cboAddress;
             [DebuggerStepThrough()]
             private void InitializeComponent()
             {
                 var resources = new ComponentResourceManager(typeof(Form1));
                 web1 = new WebBrowser();
-                txt2 = new ComboBox();
-                Button2 = new Button();
-                Button1 = new Button();
-                btn4 = new Button();
-                btn3 = new Button();
-                btn2 = new Button();
+                cboAddress = new ComboBox();
+                btnGo = new Button();
+                btnHome = new Button();
+                btnRefresh = new Button();
+                btnStop = new Button();
+                btnForward = new Button();
                 btnBack = new Button();
                 SuspendLayout();
                 // 
@@ -84,64 +84,64 @@
                 web1.Size = new Size(899, 820);
                 web1.TabIndex = 2;
                 // 
-                // txt2
+                // cboAddress
                 // 
-                txt2.FormattingEnabled = true;
-                txt2.Items.AddRange(new object[] { "http://www.google.fr", "http://www.yahoo.fr", "http://www.admin-corner.example", "http://www.citrix.com", "http://www.microsoft.com" });
-                txt2.Location = new Point(230, 12);
-                txt2.Name = "txt2";
-                txt2.Size = new Size(473, 21);
-                txt2.TabIndex = 9;
+                cboAddress.FormattingEnabled = true;
+                cboAddress.Items.AddRange(new object[] { "http://www.google.fr", "http://www.yahoo.fr", "http://www.admin-corner.example", "http://www.citrix.com", "http://www.microsoft.com" });
+                cboAddress.Location = new Point(230, 12);
+                cboAddress.Name = "cboAddress";
+                cboAddress.Size = new Size(473, 21);
+                cboAddress.TabIndex = 9;
                 // 
-                // Button2
+                // btnGo
                 // 
-                Button2.FlatStyle = FlatStyle.Popup;
-                Button2.Image = (Image)resources.GetObject("Button2.Image");
-                Button2.Location = new Point(709, 11);
-                Button2.Name = "Button2";
-                Button2.Size = new Size(27, 20);
-                Button2.TabIndex = 8;
-                Button2.UseVisualStyleBackColor = true;
+                btnGo.FlatStyle = FlatStyle.Popup;
+                btnGo.Image = (Image)resources.GetObject("btnGo.Image");
+                btnGo.Location = new Point(709, 11);
+                btnGo.Name = "btnGo";
+                btnGo.Size = new Size(27, 20);
+                btnGo.TabIndex = 8;
+                btnGo.UseVisualStyleBackColor = true;
                 // 
-                // Button1
+                // btnHome
                 // 
-                Button1.FlatStyle = FlatStyle.Popup;
-                Button1.Image = (Image)resources.GetObject("Button1.Image");
-                Button1.Location = new Point(178, 2);
-                Button1.Name = "Button1";
-                Button1.Size = new Size(46, 42);
-                Button1.TabIndex = 7;
-                Button1.UseVisualStyleBackColor = true;
+                btnHome.FlatStyle = FlatStyle.Popup;
+                btnHome.Image = (Image)resources.GetObject("btnHome.Image");
+                btnHome.Location = new Point(178, 2);
+                btnHome.Name = "btnHome";
+                btnHome.Size = new Size(46, 42);
+                btnHome.TabIndex = 7;
+                btnHome.UseVisualStyleBackColor = true;
                 // 
-                // btn4
+                // btnRefresh
                 // 
-                btn4.FlatStyle = FlatStyle.Popup;
-                btn4.Image = (Image)resources.GetObject("btn4.Image");
-                btn4.Location = new Point(92, 2);
-                btn4.Name = "btn4";
-                btn4.Size = new Size(46, 42);
-                btn4.TabIndex = 6;
-                btn4.UseVisualStyleBackColor = true;
+                btnRefresh.FlatStyle = FlatStyle.Popup;
+                btnRefresh.Image = (Image)resources.GetObject("btnRefresh.Image");
+                btnRefresh.Location = new Point(92, 2);
+                btnRefresh.Name = "btnRefresh";
+                btnRefresh.Size = new Size(46, 42);
+                btnRefresh.TabIndex = 6;
+                btnRefresh.UseVisualStyleBackColor = true;
                 // 
-                // btn3
+                // btnStop
                 // 
-                btn3.FlatStyle = FlatStyle.Popup;
-                btn3.Image = (Image)resources.GetObject("btn3.Image");
-                btn3.Location = new Point(135, 2);
-                btn3.Name = "btn3";
-                btn3.Size = new Size(46, 42);
-                btn3.TabIndex = 5;
-                btn3.UseVisualStyleBackColor = true;
+                btnStop.FlatStyle = FlatStyle.Popup;
+                btnStop.Image = (Image)resources.GetObject("btnStop.Image");
+                btnStop.Location = new Point(135, 2);
+                btnStop.Name = "btnStop";
+                btnStop.Size = new Size(46, 42);
+                btnStop.TabIndex = 5;
+                btnStop.UseVisualStyleBackColor = true;
                 // 
-                // btn2
+                // btnForward
                 // 
-                btn2.FlatStyle = FlatStyle.Popup;
-                btn2.Image = (Image)resources.GetObject("btn2.Image");
-                btn2.Location = new Point(49, 2);
-                btn2.Name = "btn2";
-                btn2.Size = new Size(46, 42);
-                btn2.TabIndex = 4;
-                btn2.UseVisualStyleBackColor = true;
+                btnForward.FlatStyle = FlatStyle.Popup;
+                btnForward.Image = (Image)resources.GetObject("btnForward.Image");
+                btnForward.Location = new Point(49, 2);
+                btnForward.Name = "btnForward";
+                btnForward.Size = new Size(46, 42);
+                btnForward.TabIndex = 4;
+                btnForward.UseVisualStyleBackColor = true;
                 // 
                 // btnBack
                 // 
@@ -159,12 +159,12 @@
                 AutoScaleDimensions = new SizeF(6F, 13F);
                 AutoScaleMode = AutoScaleMode.Font;
                 ClientSize = new Size(918, 882);
-                Controls.Add(txt2);
-                Controls.Add(Button2);
-                Controls.Add(Button1);
-                Controls.Add(btn4);
-                Controls.Add(btn3);
-                Controls.Add(btn2);
+                Controls.Add(cboAddress);
+                Controls.Add(btnGo);
+                Controls.Add(btnHome);
+                Controls.Add(btnRefresh);
+                Controls.Add(btnStop);
+                Controls.Add(btnForward);
                 Controls.Add(btnBack);
                 Controls.Add(web1);
                 Icon = (Icon)resources.GetObject("$this.Icon");
@@ -213,155 +213,155 @@
                 }
             }
 
-            internal virtual Button btn2
+            internal virtual Button btnForward
             {
                 [DebuggerNonUserCode()]
                 get
                 {
-                    return _btn2;
+                    return _btnForward;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 [DebuggerNonUserCode()]
                 set
                 {
-                    EventHandler eventHandler = btn2_Click;
-                    if (_btn2 != null)
+                    EventHandler eventHandler = btnForward_Click;
+                    if (_btnForward != null)
                     {
-                        _btn2.Click -= eventHandler;
+                        _btnForward.Click -= eventHandler;
                     }
 
-                    _btn2 = value;
-                    if (_btn2 != null)
+                    _btnForward = value;
+                    if (_btnForward != null)
                     {
-                        _btn2.Click += eventHandler;
+                        _btnForward.Click += eventHandler;
                     }
                 }
             }
 
-            internal virtual Button btn3
+            internal virtual Button btnStop
             {
                 [DebuggerNonUserCode()]
                 get
                 {
-                    return _btn3;
+                    return _btnStop;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 [DebuggerNonUserCode()]
                 set
                 {
-                    EventHandler eventHandler = btn3_Click;
-                    if (_btn3 != null)
+                    EventHandler eventHandler = btnStop_Click;
+                    if (_btnStop != null)
                     {
-                        _btn3.Click -= eventHandler;
+                        _btnStop.Click -= eventHandler;
                     }
 
-                    _btn3 = value;
-                    if (_btn3 != null)
+                    _btnStop = value;
+                    if (_btnStop != null)
                     {
-                        _btn3.Click += eventHandler;
+                        _btnStop.Click += eventHandler;
                     }
                 }
             }
 
-            internal virtual Button btn4
+            internal virtual Button btnRefresh
             {
                 [DebuggerNonUserCode()]
                 get
                 {
-                    return _btn4;
+                    return _btnRefresh;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 [DebuggerNonUserCode()]
                 set
                 {
-                    EventHandler eventHandler = btn4_Click;
-                    if (_btn4 != null)
+                    EventHandler eventHandler = btnRefresh_Click;
+                    if (_btnRefresh != null)
                     {
-                        _btn4.Click -= eventHandler;
+                        _btnRefresh.Click -= eventHandler;
                     }
 
-                    _btn4 = value;
-                    if (_btn4 != null)
+                    _btnRefresh = value;
+                    if (_btnRefresh != null)
                     {
-                        _btn4.Click += eventHandler;
+                        _btnRefresh.Click += eventHandler;
                     }
                 }
             }
 
-            internal virtual Button Button1
+            internal virtual Button btnHome
             {
                 [DebuggerNonUserCode()]
                 get
                 {
-                    return _Button1;
+                    return _btnHome;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 [DebuggerNonUserCode()]
                 set
                 {
-                    EventHandler eventHandler = Button1_Click;
-                    if (_Button1 != null)
+                    EventHandler eventHandler = btnHome_Click;
+                    if (_btnHome != null)
                     {
-                        _Button1.Click -= eventHandler;
+                        _btnHome.Click -= eventHandler;
                     }
 
-                    _Button1 = value;
-                    if (_Button1 != null)
+                    _btnHome = value;
+                    if (_btnHome != null)
                     {
-                        _Button1.Click += eventHandler;
+                        _btnHome.Click += eventHandler;
                     }
                 }
             }
 
-            internal virtual Button Button2
+            internal virtual Button btnGo
             {
                 [DebuggerNonUserCode()]
                 get
                 {
-                    return _Button2;
+                    return _btnGo;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 [DebuggerNonUserCode()]
                 set
                 {
-                    EventHandler eventHandler = Button2_Click_1;
-                    if (_Button2 != null)
+                    EventHandler eventHandler = btnGo_Click;
+                    if (_btnGo != null)
                     {
-                        _Button2.Click -= eventHandler;
+                        _btnGo.Click -= eventHandler;
                     }
 
-                    _Button2 = value;
-                    if (_Button2 != null)
+                    _btnGo = value;
+                    if (_btnGo != null)
                     {
-                        _Button2.Click += eventHandler;
+                        _btnGo.Click += eventHandler;
                     }
                 }
             }
 
-            internal virtual ComboBox txt2
+            internal virtual ComboBox cboAddress
             {
                 [DebuggerNonUserCode()]
                 get
                 {
-                    return _txt2;
+                    return _cboAddress;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 [DebuggerNonUserCode()]
                 set
                 {
-                    KeyPressEventHandler keyPressEventHandler = txt2_KeyPress;
-                    EventHandler eventHandler = txt2_SelectedIndexChanged;
-                    if (_txt2 != null)
+                    KeyPressEventHandler keyPressEventHandler = cboAddress_KeyPress;
+                    EventHandler eventHandler = cboAddress_SelectedIndexChanged;
+                    if (_cboAddress != null)
                     {
-                        _txt2.KeyPress -= keyPressEventHandler;
-                        _txt2.SelectedIndexChanged -= eventHandler;
+                        _cboAddress.KeyPress -= keyPressEventHandler;
+                        _cboAddress.SelectedIndexChanged -= eventHandler;
                     }
 
-                    _txt2 = value;
-                    if (_txt2 != null)
+                    _cboAddress = value;
+                    if (_cboAddress != null)
                     {
-                        _txt2.KeyPress += keyPressEventHandler;
-                        _txt2.SelectedIndexChanged += eventHandler;
+                        _cboAddress.KeyPress += keyPressEventHandler;
+                        _cboAddress.SelectedIndexChanged += eventHandler;
                     }
                 }
             }

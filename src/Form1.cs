@@ -5,7 +5,7 @@ namespace WindowsApplication1
 {
     public partial class Form1
     {
-        private void btn2_Click(object sender, EventArgs e)
+        private void btnForward_Click(object sender, EventArgs e)
         {
             web1.GoForward();
         }
@@ -15,17 +15,17 @@ namespace WindowsApplication1
             web1.GoBack();
         }
 
-        private void btn4_Click(object sender, EventArgs e)
+        private void btnRefresh_Click(object sender, EventArgs e)
         {
             web1.Refresh();
         }
 
-        private void btn3_Click(object sender, EventArgs e)
+        private void btnStop_Click(object sender, EventArgs e)
         {
             web1.Stop();
         }
 
-        private void Button1_Click(object sender, EventArgs e)
+        private void btnHome_Click(object sender, EventArgs e)
         {
             web1.Navigate("www.google.fr");
         }
@@ -34,23 +34,23 @@ namespace WindowsApplication1
         {
         }
 
-        private void Button2_Click_1(object sender, EventArgs e)
+        private void btnGo_Click(object sender, EventArgs e)
         {
-            web1.Navigate(txt2.Text);
+            web1.Navigate(cboAddress.Text);
         }
 
-        private void txt2_KeyPress(object sender, KeyPressEventArgs e)
+        private void cboAddress_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == '\r')
             {
                 e.Handled = true;
-                web1.Navigate(txt2.Text);
+                web1.Navigate(cboAddress.Text);
             }
         }
 
-        private void txt2_SelectedIndexChanged(object sender, EventArgs e)
+        private void cboAddress_SelectedIndexChanged(object sender, EventArgs e)
         {
-            web1.Navigate(txt2.Text);
+            web1.Navigate(cboAddress.Text);
         }
     }
 }

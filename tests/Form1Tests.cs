@@ -39,7 +39,7 @@ namespace WindowsApplication1.Tests
             form.Close();
         }
 
-        ComboBox Address { get { return (ComboBox)form.Controls["txt2"]; } }
+        ComboBox Address { get { return (ComboBox)form.Controls["cboAddress"]; } }
         WebBrowser Web { get { return (WebBrowser)form.Controls["web1"]; } }
         string[] Pane { get { return ((TextBox)Web.Controls[0]).Lines; } }
 
@@ -78,7 +78,7 @@ namespace WindowsApplication1.Tests
         void Go(string path)
         {
             Type(path);
-            Click("Button2");
+            Click("btnGo");
             Assert.IsTrue(WaitFor(() => Shows(path)), string.Join("\n", Pane));
         }
 
@@ -91,7 +91,7 @@ namespace WindowsApplication1.Tests
         public void StartShowsTheWindow()
         {
             Assert.AreEqual("LittleBrowser", form.Text);
-            foreach (var name in new[] { "btnBack", "btn2", "btn3", "btn4", "Button1", "Button2" })
+            foreach (var name in new[] { "btnBack", "btnForward", "btnStop", "btnRefresh", "btnHome", "btnGo" })
                 Assert.IsNotNull(((Button)form.Controls[name]).Image, name);
             Assert.AreEqual(5, Address.Items.Count);
             Assert.IsTrue(Web.Visible);
@@ -124,7 +124,7 @@ namespace WindowsApplication1.Tests
         [Test]
         public void HomeGoesToGoogle()
         {
-            Click("Button1");
+            Click("btnHome");
             Assert.IsTrue(WaitFor(() => Pane.Length > 1 && Pane[0] == "http://www.google.fr"));
         }
 
@@ -140,7 +140,7 @@ namespace WindowsApplication1.Tests
             WaitFor(() => false, 300);
             Assert.IsTrue(Shows("a"));
             Assert.AreEqual(requests, server.Requests);
-            Click("btn2");
+            Click("btnForward");
             Assert.IsTrue(WaitFor(() => Shows("b")));
         }
 
@@ -148,10 +148,10 @@ namespace WindowsApplication1.Tests
         public void RefreshFetchesAgain()
         {
             Type("count");
-            Click("Button2");
+            Click("btnGo");
             Assert.IsTrue(WaitFor(() => Count() > 0));
             int count = Count();
-            Click("btn4");
+            Click("btnRefresh");
             Assert.IsTrue(WaitFor(() => Count() > count));
         }
 
@@ -160,8 +160,8 @@ namespace WindowsApplication1.Tests
         {
             Go("a");
             Type("slow");
-            Click("Button2");
-            Click("btn3");
+            Click("btnGo");
+            Click("btnStop");
             WaitFor(() => false, 2500);
             Assert.IsTrue(Shows("a"), string.Join("\n", Pane));
         }
